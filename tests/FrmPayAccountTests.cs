@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvtaDor.BizPeri.Client.WinUI;
@@ -34,6 +35,28 @@ namespace PayAccount.Tests
                 Assert.True(Find<TextBox>(form, "txtCreator").ReadOnly);
                 Assert.True(Find<TextBox>(form, "txtAssessor").ReadOnly);
                 Assert.True(Find<TextBox>(form, "txtLastModUser").ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void TheHeaderShowsTheTitleBandAndTheToolbarButtons()
+        {
+            using (var form = new FrmPayAccount())
+            {
+                form.Show();
+                Application.DoEvents();
+
+                var toolBar = Find<ToolStrip>(form, "toolBar");
+                Assert.Equal(new[] { "Modify", "Delete", "Empty", "Submit", "Audit", "UnAudit", "First", "Previous", "Next", "Last", "Print" },
+                    toolBar.Items.OfType<ToolStripButton>().Where(b => b.Visible && b.Enabled).Select(b => b.Name));
+
+                var band = Find<Label>(form, "ikGradualLabel1");
+                using (var bitmap = new Bitmap(band.Width, band.Height))
+                {
+                    band.DrawToBitmap(bitmap, band.ClientRectangle);
+                    Assert.Equal(Color.FromArgb(10, 108, 206).ToArgb(), bitmap.GetPixel(0, band.Height - 1).ToArgb());
+                    Assert.True(bitmap.GetPixel(band.Width - 1, band.Height - 1).GetBrightness() > 0.9);
+                }
             }
         }
     }
