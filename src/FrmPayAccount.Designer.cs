@@ -463,7 +463,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(138, 20);
             this.txtDate.TabIndex = 31;
-            this.txtDate.TextChanged += new System.EventHandler(this.txtComment_TextChanged);
+            this.txtDate.TextChanged += new System.EventHandler(this.txtDate_TextChanged);
             // 
             // lbDate
             // 

@@ -10,10 +10,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
                InitializeComponent();
            }
 
-           /// <summary>
-           /// Wired to txtDate's TextChanged in the designer; renaming it breaks that hookup.
-           /// </summary>
-           private void txtComment_TextChanged(object sender, EventArgs e)
+           private void txtDate_TextChanged(object sender, EventArgs e)
            {
 
            }
