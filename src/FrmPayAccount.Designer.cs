@@ -31,7 +31,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.components = new System.ComponentModel.Container();
             this.ikPanel1 = new Infoking.Common.Windows.Control.IKPanel();
             this.ikPanel2 = new Infoking.Common.Windows.Control.IKPanel();
-            this.dgCalendarList = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
+            this.dgPayList = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
             this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
             this.ikDataGridTextBoxColumn1 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.ikDataGridTextBoxColumn2 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
@@ -80,7 +80,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGradualLabel1 = new Infoking.BizPeri.Windows.Control.IKGradualLabel(this.components);
             this.ikPanel1.SuspendLayout();
             this.ikPanel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgCalendarList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPayList)).BeginInit();
             this.ikPanel3.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -101,7 +101,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // ikPanel2
             // 
-            this.ikPanel2.Controls.Add(this.dgCalendarList);
+            this.ikPanel2.Controls.Add(this.dgPayList);
             this.ikPanel2.Controls.Add(this.ikPanel3);
             this.ikPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ikPanel2.Location = new System.Drawing.Point(0, 78);
@@ -110,32 +110,32 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Size = new System.Drawing.Size(612, 400);
             this.ikPanel2.TabIndex = 2;
             // 
-            // dgCalendarList
+            // dgPayList
             // 
-            this.dgCalendarList.BackgroundColor = System.Drawing.SystemColors.Window;
-            this.dgCalendarList.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dgCalendarList.CaptionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(187)))), ((int)(((byte)(242)))));
-            this.dgCalendarList.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.dgCalendarList.CaptionForeColor = System.Drawing.Color.White;
-            this.dgCalendarList.CaptionText = "薪资资料";
-            this.dgCalendarList.DataMember = "";
-            this.dgCalendarList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgCalendarList.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dgCalendarList.Location = new System.Drawing.Point(0, 184);
-            this.dgCalendarList.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            this.dgCalendarList.Name = "dgCalendarList";
-            this.dgCalendarList.NoMember = null;
-            this.dgCalendarList.RowBeginIndex = 1;
-            this.dgCalendarList.RowHeaderCheck = false;
-            this.dgCalendarList.ShowRowIndex = true;
-            this.dgCalendarList.Size = new System.Drawing.Size(612, 216);
-            this.dgCalendarList.TabIndex = 12;
-            this.dgCalendarList.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
+            this.dgPayList.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgPayList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dgPayList.CaptionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(187)))), ((int)(((byte)(242)))));
+            this.dgPayList.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dgPayList.CaptionForeColor = System.Drawing.Color.White;
+            this.dgPayList.CaptionText = "薪资资料";
+            this.dgPayList.DataMember = "";
+            this.dgPayList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgPayList.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+            this.dgPayList.Location = new System.Drawing.Point(0, 184);
+            this.dgPayList.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.dgPayList.Name = "dgPayList";
+            this.dgPayList.NoMember = null;
+            this.dgPayList.RowBeginIndex = 1;
+            this.dgPayList.RowHeaderCheck = false;
+            this.dgPayList.ShowRowIndex = true;
+            this.dgPayList.Size = new System.Drawing.Size(612, 216);
+            this.dgPayList.TabIndex = 12;
+            this.dgPayList.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
             this.ikDataGridTableStyle1});
             // 
             // ikDataGridTableStyle1
             // 
-            this.ikDataGridTableStyle1.DataGrid = this.dgCalendarList;
+            this.ikDataGridTableStyle1.DataGrid = this.dgPayList;
             this.ikDataGridTableStyle1.GridColumnStyles.AddRange(new System.Windows.Forms.DataGridColumnStyle[] {
             this.ikDataGridTextBoxColumn1,
             this.ikDataGridTextBoxColumn2,
@@ -658,7 +658,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.ikPanel1.ResumeLayout(false);
             this.ikPanel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgCalendarList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgPayList)).EndInit();
             this.ikPanel3.ResumeLayout(false);
             this.ikPanel3.PerformLayout();
             this.ResumeLayout(false);
@@ -669,7 +669,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 
         private Infoking.Common.Windows.Control.IKPanel ikPanel1;
         private Infoking.Common.Windows.Control.IKPanel ikPanel2;
-        private Infoking.BizPeri.Windows.Control.IKDataGridEx dgCalendarList;
+        private Infoking.BizPeri.Windows.Control.IKDataGridEx dgPayList;
         private Infoking.Common.Windows.Control.IKPanel ikPanel3;
         private Infoking.BizPeri.Windows.Control.IKDateTimeText dtLastModDate;
         private Infoking.Common.Windows.Control.IKLabel ikLabel10;

@@ -24,7 +24,7 @@ namespace PayAccount.Tests
                 Assert.True(form.Visible);
                 Assert.Equal("薪资计算", form.Text);
 
-                var columns = Find<DataGrid>(form, "dgCalendarList").TableStyles[0].GridColumnStyles;
+                var columns = Find<DataGrid>(form, "dgPayList").TableStyles[0].GridColumnStyles;
                 Assert.Equal(20, columns.Count);
                 Assert.Equal("工号", columns[0].HeaderText);
                 Assert.Equal("备注", columns[19].HeaderText);
