@@ -73,7 +73,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.cbDept = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.tbNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
-            this.btnSearch = new Infoking.Common.Windows.Control.IKButton();
+            this.btnPayAccount = new Infoking.Common.Windows.Control.IKButton();
             this.dtEnd = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.dtStart = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.toolBar = new Infoking.BizPeri.Windows.Control.IKFormToolBar();
@@ -338,7 +338,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel3.Controls.Add(this.cbDept);
             this.ikPanel3.Controls.Add(this.lbNo);
             this.ikPanel3.Controls.Add(this.tbNo);
-            this.ikPanel3.Controls.Add(this.btnSearch);
+            this.ikPanel3.Controls.Add(this.btnPayAccount);
             this.ikPanel3.Controls.Add(this.dtEnd);
             this.ikPanel3.Controls.Add(this.dtStart);
             this.ikPanel3.Dock = System.Windows.Forms.DockStyle.Top;
@@ -542,15 +542,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tbNo.Size = new System.Drawing.Size(137, 20);
             this.tbNo.TabIndex = 13;
             // 
-            // btnSearch
+            // btnPayAccount
             // 
-            this.btnSearch.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.btnSearch.Location = new System.Drawing.Point(411, 150);
-            this.btnSearch.Name = "btnSearch";
-            this.btnSearch.Size = new System.Drawing.Size(114, 23);
-            this.btnSearch.TabIndex = 10;
-            this.btnSearch.Text = "薪资计算";
-            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnPayAccount.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.btnPayAccount.Location = new System.Drawing.Point(411, 150);
+            this.btnPayAccount.Name = "btnPayAccount";
+            this.btnPayAccount.Size = new System.Drawing.Size(114, 23);
+            this.btnPayAccount.TabIndex = 10;
+            this.btnPayAccount.Text = "薪资计算";
+            this.btnPayAccount.UseVisualStyleBackColor = true;
             // 
             // dtEnd
             // 
@@ -688,7 +688,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbDept;
         private Infoking.Common.Windows.Control.IKLabel lbNo;
         private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
-        private Infoking.Common.Windows.Control.IKButton btnSearch;
+        private Infoking.Common.Windows.Control.IKButton btnPayAccount;
         private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
         private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
         private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
